@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.IO;
 
 namespace Decode_CFBorn
 {
@@ -135,6 +136,12 @@ namespace Decode_CFBorn
             }
            
             return value;
+        }
+
+        //CREA IL FILE DEI COMUNI CON LA SOLA INTESTAZIONE (ELENCO VUOTO)
+        public void editCODcomuni()
+        {
+            File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "/system/COD_COMUNI.txt", "COD;PROV;COMUNE\r\n");
         }
     }
 }

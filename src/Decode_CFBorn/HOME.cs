@@ -139,14 +139,14 @@ namespace Decode_CFBorn
 
         private bool loadCOD()
         {
-             if (Directory.Exists(Program.path_software + "\\system\\"))
+             if (Directory.Exists(Program.path_software + "/system/"))
             {//SE ESISTE DIRECTORY
-                 if (File.Exists(Program.path_software + "\\system\\COD_COMUNI.txt"))
+                 if (File.Exists(Program.path_software + "/system/COD_COMUNI.txt"))
                  {
                      int i = 0;
                      Program.ListaComuni.Clear();
                      string line;
-                     StreamReader file = new StreamReader(Program.path_software + "\\system\\COD_COMUNI.txt");
+                     StreamReader file = new StreamReader(Program.path_software + "/system/COD_COMUNI.txt");
                      while ((line = file.ReadLine()) != null)
                      {
                          i++;
@@ -186,7 +186,7 @@ namespace Decode_CFBorn
             }
             else
             {//SE NO DIRECTORY
-                Directory.CreateDirectory(Program.path_software + "\\system\\");
+                Directory.CreateDirectory(Program.path_software + "/system/");
                 MessageBox.Show("Nessun file trovato");               
                 return false;
 
@@ -292,6 +292,7 @@ namespace Decode_CFBorn
                     }
                     catch { }
                     ProgresBar_incrementa();
+                    Application.DoEvents();//GESTISCE GLI EVENTI IN ATTESA (STOP)
                 }
                 if(caricaTableInDataGrid())
                 {//SE TERMINA IN MANIERA CORRETTA
