@@ -33,7 +33,7 @@ namespace Decode_CFBorn
             int tmpBYear = 0;
             if (strID != "" && int.TryParse(strID, out tmpBYear))
             {
-                strID = "19" + strID;
+                strID = (tmpBYear > DateTime.Now.Year % 100 ? "19" : "20") + strID;//SECOLO: NESSUNO NASCE NEL FUTURO
             }
             else
             {

@@ -150,6 +150,7 @@ namespace Decode_CFBorn.Tests
         {
             utils util = new utils();
             Assert.Equal(new[] { "01", "01", "1980", "F" }, util.splidData("80A41"));//GIORNO OLTRE 40: DONNA
+            Assert.Equal(new[] { "01", "01", "2005", "M" }, util.splidData("05A01"));//NATO DAL 2000
             Assert.Equal(new[] { "01", "", "1980", "M" }, util.splidData("80Z01"));//MESE SCONOSCIUTO
             Assert.Equal(new[] { "01", "01", "", "M" }, util.splidData("XXA01"));//ANNO NON NUMERICO
             Assert.Equal(new[] { "", "01", "1980", "" }, util.splidData("80AXX"));//GIORNO NON NUMERICO
