@@ -10,7 +10,7 @@ namespace Decode_CFBorn
             string[] value = { "", "", "", "" };
 
             //变量-身份证号
-            string strID = "";
+            string strYear = "";
 
             string strDay = "";
             string strMonth = "";
@@ -20,7 +20,7 @@ namespace Decode_CFBorn
             //分段-身份证号
             try
             {
-                strID = data.Substring(0, 2).ToUpper();
+                strYear = data.Substring(0, 2).ToUpper();
                 strMonth = data.Substring(2, 1).ToUpper();
                 strDay = data.Substring(3, 2).ToUpper();
             }
@@ -30,13 +30,13 @@ namespace Decode_CFBorn
             }
        
             int tmpBYear = 0;
-            if (strID != "" && int.TryParse(strID, out tmpBYear))
+            if (strYear != "" && int.TryParse(strYear, out tmpBYear))
             {
-                strID = (tmpBYear > DateTime.Now.Year % 100 ? "19" : "20") + strID;//SECOLO: NESSUNO NASCE NEL FUTURO
+                strYear = (tmpBYear > DateTime.Now.Year % 100 ? "19" : "20") + strYear;//SECOLO: NESSUNO NASCE NEL FUTURO
             }
             else
             {
-                strID = "";
+                strYear = "";
             }
 
             try
@@ -125,7 +125,7 @@ namespace Decode_CFBorn
                 
                 value[0] = strDay;
                 value[1] = strMonthASC;
-                value[2] = strID;
+                value[2] = strYear;
                 value[3] = strSex;
 
             }
