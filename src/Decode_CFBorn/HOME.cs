@@ -123,9 +123,9 @@ namespace Decode_CFBorn
 
             if (opf.ShowDialog() == DialogResult.OK)
             {//SE OK
-                txt_file.Text = opf.FileName.ToString();
-                path_file = opf.FileName.ToString();
-                log_aggiorna("Path File: " + opf.FileName.ToString());
+                txt_file.Text = opf.FileName;
+                path_file = opf.FileName;
+                log_aggiorna("Path File: " + opf.FileName);
             }
         }
         
@@ -246,7 +246,7 @@ namespace Decode_CFBorn
                     //VARIABILI DI APPOGGIO DATI
                     string giorno = "", mese = "", anno = "", sesso = ""; //VALORI PARZIALI
                     string citta = "", prov = "";//OUTPUT
-                    string cf = line.ToString();
+                    string cf = line;
                     if (lunghezza == 16 & !isnum)
                     {//SE CODICE FISCALE
                         
