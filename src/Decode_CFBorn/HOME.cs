@@ -276,7 +276,7 @@ namespace Decode_CFBorn
                                 if (COD_comune.Equals(codComune))
                                 {
 
-                                    citta = lst.GetValue("comune");//PRENDE NOMINATIVO COMUNE
+                                    citta = lst.GetValue("nominativo");//PRENDE NOMINATIVO COMUNE
                                     prov = lst.GetValue("provincia");//PRENDE PROVINCIA
                                     break;
                                 }
