@@ -9,7 +9,7 @@ namespace Decode_CFBorn
         {
             string[] value = { "", "", "", "" };
 
-            //变量-身份证号
+            //VARIABILI-CODICE FISCALE
             string strYear = "";
 
             string strDay = "";
@@ -17,7 +17,7 @@ namespace Decode_CFBorn
             string strSex = "";
             string strMonthASC = "";
 
-            //分段-身份证号
+            //SEPARAZIONE-CODICE FISCALE
             try
             {
                 strYear = data.Substring(0, 2).ToUpper();
